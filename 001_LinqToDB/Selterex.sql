@@ -491,3 +491,148 @@ CREATE VIEW VGoodsByMoldAllot AS
 SELECT g.ID, m.SupplierID, g.Code AS 货号, g.Name AS 品名, g.Category AS 货品大类,
 	g.Unit AS 单位, g.Spec AS 规格
 FROM MoldAllot m JOIN Goods g ON g.ID = m.GoodsID;
+
+-- Views: orders
+
+CREATE VIEW VOrder AS
+SELECT h.ID AS HdID, h.BillNo AS 订货单号, h.BillDate AS 订货日期, h.DeliveryDate AS 交货日期,
+	h.OrderType AS 订单类型, h.Status AS 状态, h.CompanyID, h.SupplierID, d.ID, d.GoodsID,
+	g.Code AS 货号, g.Name AS 品名, d.Qty AS 箱数, d.PCS AS 装箱数, d.InnerBox AS 内盒,
+	d.Price AS 单价, d.Discount AS 折扣, d.OtherFee AS 额外费用, d.Type AS 类型
+FROM OrderHd h JOIN OrderDtl d ON d.HdID = h.ID JOIN Goods g ON g.ID = d.GoodsID;
+
+CREATE VIEW VProductionOrder AS
+SELECT h.ID AS HdID, h.BillNo AS 订货单号, h.BillDate AS 订货日期, h.DeliveryDate AS 交货日期,
+	h.Status AS 状态, c.Code AS 客户代码, c.Name AS 客户名称, c.Type AS 客户类型, d.ID,
+	g.Code AS 货号, g.MainMark AS 正唛, g.Name AS 品名, g.PackingMode AS 包装方式, d.Qty AS 箱数,
+	d.PCS AS 装箱数, d.InnerBox AS 内盒, d.Qty * d.PCS AS 总数量, d.Price AS 单价,
+	d.Discount AS 折扣, d.OtherFee AS 额外费用,
+	d.Qty * d.PCS * d.Price * d.Discount + d.OtherFee AS 金额, h.Contacts AS 联系人,
+	w.Name AS 仓库, h.OrderType AS 订单类型, h.Type AS 类型, t.Code AS 货品类型代码,
+	t.Name AS 货品类型名称, g.Unit AS 单位, g.Spec AS 规格, g.OuterSpec AS 外箱规格,
+	g.Volume AS 体积, g.GrossWeight AS 毛重, g.NetWeight AS 净重, h.Maker AS 制单人,
+	h.MakeDate AS 制单日期, h.Auditor AS 审核人, h.AuditDate AS 审核日期, h.Remark AS 备注
+FROM OrderHd h JOIN OrderDtl d ON d.HdID = h.ID JOIN Company c ON c.ID = h.CompanyID
+	JOIN Warehouse w ON w.ID = h.WarehouseID JOIN Goods g ON g.ID = d.GoodsID
+	JOIN GoodsType t ON t.ID = g.GoodsTypeID;
+
+CREATE VIEW VFSMOrder AS
+SELECT h.ID AS HdID, h.BillNo AS 订货单号, h.BillDate AS 订货日期, h.DeliveryDate AS 交货日期,
+	h.Status AS 状态, s.Name AS 供应商, d.ID, g.Code AS 货号, g.MainMark AS 正唛, g.Name AS 品名,
+	d.Qty AS 数量, d.Price AS 单价, d.Discount AS 折扣, d.OtherFee AS 额外费用,
+	d.Qty * d.Price * d.Discount + d.OtherFee AS 金额, COALESCE(h.Contacts, '') AS 联系人,
+	w.Name AS 仓库, h.OrderType AS 订单类型, h.Type AS 类型, t.Code AS 货品类型代码,
+	t.Name AS 货品类型名称, g.Unit AS 单位, g.Spec AS 规格, h.Maker AS 制单人,
+	h.MakeDate AS 制单日期, h.Auditor AS 审核人, h.AuditDate AS 审核日期
+FROM OrderHd h JOIN OrderDtl d ON d.HdID = h.ID JOIN Supplier s ON s.ID = h.SupplierID
+	JOIN Warehouse w ON w.ID = h.WarehouseID JOIN Goods g ON g.ID = d.GoodsID
+	JOIN GoodsType t ON t.ID = g.GoodsTypeID;
+
+CREATE VIEW VProductionOrderDtlForPrint AS
+SELECT d.ID, d.HdID, d.GoodsID, g.Code AS 货号, g.MainMark AS 正唛, g.SideMark AS 侧唛,
+	g.InnerBoxMark AS 内盒唛
+FROM OrderDtl d JOIN Goods g ON g.ID = d.GoodsID;
+
+CREATE VIEW VOrderDtlByBOM AS
+SELECT d.ID, d.HdID, b.GoodsID, d.GoodsID AS ParentGoodsID, d.Qty * b.Qty AS Qty, d.PCS,
+	d.InnerBox, d.Price, d.PriceNoTax, d.Discount, d.OtherFee, d.Type
+FROM OrderHd h JOIN OrderDtl d ON d.HdID = h.ID JOIN BOM b ON b.ParentGoodsID = d.GoodsID
+WHERE h.CompanyID IS NOT NULL;
+
+CREATE VIEW VFSMOrderDtlByMoldList AS
+SELECT d.ID, d.HdID, b.GoodsID, d.GoodsID AS ParentGoodsID, d.Qty * b.Qty AS Qty, d.PCS,
+	d.InnerBox, d.Price, d.PriceNoTax, d.Discount, d.OtherFee, d.Type
+FROM OrderHd h JOIN OrderDtl d ON d.HdID = h.ID JOIN BOM b ON b.ParentGoodsID = d.GoodsID
+WHERE h.SupplierID IS NOT NULL;
+
+-- two BOM levels: the line's goods, its children, and their children
+CREATE VIEW VFSMOrderDtlByMoldMaterial AS
+SELECT d.ID, d.HdID, m.GoodsID, m.ParentGoodsID, d.Qty * b.Qty * m.Qty AS Qty, d.PCS,
+	d.InnerBox, d.Price, d.PriceNoTax, d.Discount, d.OtherFee, d.Type
+FROM OrderHd h JOIN OrderDtl d ON d.HdID = h.ID JOIN BOM b ON b.ParentGoodsID = d.GoodsID
+	JOIN BOM m ON m.ParentGoodsID = b.GoodsID
+WHERE h.SupplierID IS NOT NULL;
+
+-- Views: stock in
+
+CREATE VIEW VStockInBill AS
+SELECT h.ID AS HdID, h.BillNo AS 入库单号, h.BillDate AS 入库日期, COALESCE(s.Name, '') AS 供应商,
+	h.Contacts AS 联系人, w.Name AS 仓库, h.Type AS 类型, h.Status AS 状态, d.ID,
+	g.Code AS 货号, g.MainMark AS 正唛, g.Name AS 品名, g.PackingMode AS 包装方式,
+	d.Qty AS 箱数, d.PCS AS 装箱数, d.InnerBox AS 内盒, d.Qty * d.PCS AS 总数量, d.Price AS 单价,
+	d.Discount AS 折扣, d.OtherFee AS 额外费用,
+	d.Qty * d.PCS * d.Price * d.Discount + d.OtherFee AS 金额, t.Code AS 货品类型代码,
+	t.Name AS 货品类型名称, g.Unit AS 单位, g.Spec AS 规格, h.Maker AS 制单人,
+	h.MakeDate AS 制单日期, h.Auditor AS 审核人, h.AuditDate AS 审核日期
+FROM StockInBillHd h JOIN StockInBillDtl d ON d.HdID = h.ID
+	LEFT JOIN Supplier s ON s.ID = h.SupplierID LEFT JOIN Warehouse w ON w.ID = h.WarehouseID
+	JOIN Goods g ON g.ID = d.GoodsID JOIN GoodsType t ON t.ID = g.GoodsTypeID
+WHERE g.Category = 0;
+
+CREATE VIEW VMaterialStockInBill AS
+SELECT h.ID AS HdID, h.BillNo AS 入库单号, h.BillDate AS 入库日期, COALESCE(s.Name, '') AS 供应商,
+	h.Contacts AS 联系人, w.Name AS 仓库, h.Type AS 类型, h.Status AS 状态, d.ID,
+	g.Code AS 货号, g.Name AS 品名, d.Qty AS 数量, d.Price AS 单价, d.Discount AS 折扣,
+	d.OtherFee AS 额外费用, d.Qty * d.Price * d.Discount + d.OtherFee AS 金额,
+	t.Code AS 货品类型代码, t.Name AS 货品类型名称, g.Unit AS 单位, g.Spec AS 规格,
+	h.Maker AS 制单人, h.MakeDate AS 制单日期, h.Auditor AS 审核人, h.AuditDate AS 审核日期
+FROM StockInBillHd h JOIN StockInBillDtl d ON d.HdID = h.ID
+	LEFT JOIN Supplier s ON s.ID = h.SupplierID LEFT JOIN Warehouse w ON w.ID = h.WarehouseID
+	JOIN Goods g ON g.ID = d.GoodsID JOIN GoodsType t ON t.ID = g.GoodsTypeID
+WHERE g.Category <> 0;
+
+CREATE VIEW VStockInBillDtlByBOM AS
+SELECT d.ID, d.HdID, b.GoodsID, d.GoodsID AS ParentGoodsID, d.Qty * b.Qty AS Qty, d.PCS,
+	d.InnerBox, d.Price, d.PriceNoTax, d.Discount, d.OtherFee, d.Type
+FROM StockInBillDtl d JOIN BOM b ON b.ParentGoodsID = d.GoodsID;
+
+-- Views: stock out
+
+CREATE VIEW VStockOutBill AS
+SELECT h.ID AS HdID, h.BillNo AS 出库单号, h.BillDate AS 出库日期, h.DeliveryDate AS 交货日期,
+	h.Status AS 状态, COALESCE(c.Code, '') AS 客户代码, COALESCE(c.Name, '') AS 客户名称,
+	c.Type AS 客户类型, d.ID, g.Code AS 货号, g.MainMark AS 正唛, g.Name AS 品名, d.Qty AS 箱数,
+	d.PCS AS 装箱数, d.InnerBox AS 内盒, d.Qty * d.PCS AS 总数量, d.Price AS 单价,
+	d.Discount AS 折扣, d.OtherFee AS 额外费用,
+	d.Qty * d.PCS * d.Price * d.Discount + d.OtherFee AS 金额, g.PackingMode AS 包装方式,
+	t.Code AS 货品类型代码, t.Name AS 货品类型名称, g.Unit AS 单位, g.Spec AS 规格,
+	g.OuterSpec AS 外箱规格, g.Volume AS 体积, g.GrossWeight AS 毛重, g.NetWeight AS 净重,
+	COALESCE(h.Contacts, '') AS 联系人, w.Name AS 仓库, h.Type AS 类型, h.Maker AS 制单人,
+	h.MakeDate AS 制单日期, h.Auditor AS 审核人, h.AuditDate AS 审核日期, h.Remark AS 备注
+FROM StockOutBillHd h JOIN StockOutBillDtl d ON d.HdID = h.ID
+	LEFT JOIN Company c ON c.ID = h.CompanyID JOIN Warehouse w ON w.ID = h.WarehouseID
+	JOIN Goods g ON g.ID = d.GoodsID JOIN GoodsType t ON t.ID = g.GoodsTypeID
+WHERE g.Category = 0;
+
+CREATE VIEW VMaterialStockOutBill AS
+SELECT h.ID AS HdID, h.BillNo AS 出库单号, h.BillDate AS 出库日期, h.DeliveryDate AS 交货日期,
+	COALESCE(s.Name, '') AS 供应商, COALESCE(h.Contacts, '') AS 联系人, w.Name AS 仓库,
+	h.Type AS 类型, h.Status AS 状态, d.ID, g.Code AS 货号, g.Name AS 品名, d.Qty AS 数量,
+	d.Price AS 单价, d.Discount AS 折扣, d.OtherFee AS 额外费用,
+	d.Qty * d.Price * d.Discount + d.OtherFee AS 金额, t.Code AS 货品类型代码,
+	t.Name AS 货品类型名称, g.Unit AS 单位, g.Spec AS 规格, h.Maker AS 制单人,
+	h.MakeDate AS 制单日期, h.Auditor AS 审核人, h.AuditDate AS 审核日期
+FROM StockOutBillHd h JOIN StockOutBillDtl d ON d.HdID = h.ID
+	LEFT JOIN Supplier s ON s.ID = h.SupplierID JOIN Warehouse w ON w.ID = h.WarehouseID
+	JOIN Goods g ON g.ID = d.GoodsID JOIN GoodsType t ON t.ID = g.GoodsTypeID
+WHERE g.Category <> 0;
+
+CREATE VIEW VStockOutBillDtlByBOM AS
+SELECT d.ID, d.HdID, b.GoodsID, d.GoodsID AS ParentGoodsID, d.Qty * b.Qty AS Qty, d.PCS,
+	d.InnerBox, d.Price, d.PriceNoTax, d.Discount, d.OtherFee, d.Type
+FROM StockOutBillDtl d JOIN BOM b ON b.ParentGoodsID = d.GoodsID;
+
+-- one row a stock-out bill with goods lines: their totals, and what the receipts settled
+CREATE VIEW VSalesBillSummary AS
+SELECT h.ID AS HdID, h.BillNo AS 出库单号, h.BillDate AS 出库日期, h.DeliveryDate AS 交货日期,
+	COALESCE(c.Code, '') AS 客户代码, COALESCE(c.Name, '') AS 客户名称, c.Type AS 客户类型,
+	COALESCE(h.Contacts, '') AS 联系人, h.Status AS 状态, COALESCE(c.SettleType, '') AS 结算类型,
+	l.箱数, l.总数量, l.金额, COALESCE(r.Amount, 0) AS 已收金额,
+	l.金额 - COALESCE(r.Amount, 0) AS 未收金额, h.Maker AS 制单人, h.MakeDate AS 制单日期,
+	h.Auditor AS 审核人, h.AuditDate AS 审核日期
+FROM StockOutBillHd h
+	JOIN (SELECT HdID, SUM(箱数) AS 箱数, SUM(总数量) AS 总数量, SUM(金额) AS 金额
+		FROM VStockOutBill GROUP BY HdID) l ON l.HdID = h.ID
+	LEFT JOIN Company c ON c.ID = h.CompanyID
+	LEFT JOIN (SELECT BillID, SUM(Amount) AS Amount FROM ReceiptBillDtl GROUP BY BillID) r
+		ON r.BillID = h.ID;

@@ -72,6 +72,37 @@ namespace Tests
             return id;
         }
 
+        /// <summary>A header in OrderHd or StockInBillHd.</summary>
+        protected Guid Bill(string table, string billNo, Guid warehouse, Guid? company, Guid? supplier)
+        {
+            Guid id = Guid.NewGuid();
+            string orderType = table == "OrderHd" ? ", OrderType" : "";
+            Sql("INSERT INTO " + table + " (ID, BillNo, BillDate, DeliveryDate, WarehouseID, CompanyID, SupplierID, Maker, MakeDate, Type, Status" + orderType + ") " +
+                "VALUES (@p0, @p1, @p2, @p2, @p3, @p4, @p5, @p6, @p2, 1, 0" + (orderType == "" ? "" : ", 2") + ")",
+                id, billNo, new DateTime(2026, 3, 1), warehouse, company, supplier, Guid.NewGuid());
+            return id;
+        }
+
+        protected StockOutBillHd StockOut(string billNo, Guid warehouse, Guid? company, DateTime date)
+        {
+            var bill = new StockOutBillHd
+            {
+                ID = Guid.NewGuid(), BillNo = billNo, WarehouseID = warehouse, CompanyID = company, Contacts = "李四",
+                BillDate = date, DeliveryDate = date.AddDays(7), Maker = Guid.NewGuid(), MakeDate = date, Type = 1, MainMark = "SX"
+            };
+            Db.Insert(bill);
+            return bill;
+        }
+
+        /// <summary>A line in OrderDtl, StockInBillDtl or StockOutBillDtl.</summary>
+        protected Guid Line(string table, Guid hdId, Guid goodsId, decimal qty, decimal price = 2.5m, decimal discount = 1, decimal fee = 0)
+        {
+            Guid id = Guid.NewGuid();
+            Sql("INSERT INTO " + table + " (ID, HdID, GoodsID, Qty, PCS, InnerBox, Price, PriceNoTax, Discount, OtherFee, Type) " +
+                "VALUES (@p0, @p1, @p2, @p3, 12, 2, @p4, @p4, @p5, @p6, 1)", id, hdId, goodsId, qty, price, discount, fee);
+            return id;
+        }
+
         protected Guid Warehouse(string code)
         {
             Guid id = Guid.NewGuid();
