@@ -636,3 +636,158 @@ FROM StockOutBillHd h
 	LEFT JOIN Company c ON c.ID = h.CompanyID
 	LEFT JOIN (SELECT BillID, SUM(Amount) AS Amount FROM ReceiptBillDtl GROUP BY BillID) r
 		ON r.BillID = h.ID;
+
+-- Views: receipts and payments
+
+-- one row a stock-out bill with goods lines: its amount, what was received, what is left
+CREATE VIEW VReceiptBillDtl AS
+SELECT h.ID AS BillID, h.CompanyID, h.SupplierID, h.BillNo, COALESCE(h.MainMark, '') AS MainMark,
+	h.BillDate, h.Type, s.金额 AS BillAMT, s.已收金额 AS ReceiptedAMT, s.未收金额 AS UnReceiptedAMT,
+	(SELECT d.Amount FROM ReceiptBillDtl d JOIN ReceiptBillHd r ON r.ID = d.HdID
+		WHERE d.BillID = h.ID ORDER BY r.BillDate DESC, r.MakeDate DESC LIMIT 1) AS LastReceiptedAMT,
+	h.Status
+FROM StockOutBillHd h JOIN VSalesBillSummary s ON s.HdID = h.ID;
+
+-- one row a stock-in bill: its amount over goods and material lines, what was paid, what is left
+CREATE VIEW VPaymentBillDtl AS
+SELECT h.ID AS BillID, h.CompanyID, h.SupplierID, h.BillNo, COALESCE(h.MainMark, '') AS MainMark,
+	h.BillDate, h.Type, l.Amount AS BillAMT, COALESCE(p.Amount, 0) AS PaidAMT,
+	l.Amount - COALESCE(p.Amount, 0) AS UnPaidAMT,
+	(SELECT d.Amount FROM PaymentBillDtl d JOIN PaymentBillHd b ON b.ID = d.HdID
+		WHERE d.BillID = h.ID ORDER BY b.BillDate DESC, b.MakeDate DESC LIMIT 1) AS LastPaidAMT,
+	h.Status
+FROM StockInBillHd h
+	JOIN (SELECT HdID, SUM(金额) AS Amount FROM (SELECT HdID, 金额 FROM VStockInBill
+		UNION ALL SELECT HdID, 金额 FROM VMaterialStockInBill) GROUP BY HdID) l ON l.HdID = h.ID
+	LEFT JOIN (SELECT BillID, SUM(Amount) AS Amount FROM PaymentBillDtl GROUP BY BillID) p
+		ON p.BillID = h.ID;
+
+CREATE VIEW VReceiptBill AS
+SELECT h.ID AS HdID, h.BillNo AS 收款单号, h.BillDate AS 收款日期, h.Type AS 收款类型,
+	h.Status AS 状态, h.CompanyID, COALESCE(c.Code, '') AS 客户代码, COALESCE(c.Name, '') AS 客户名称,
+	c.Type AS 客户类型, h.SupplierID, COALESCE(s.Code, '') AS 供应商代码,
+	COALESCE(s.Name, '') AS 供应商名称, COALESCE(h.Contacts, '') AS 联系人,
+	h.SettleMode AS 结算方式, d.ID, d.BillID, b.BillNo AS 单据编号, b.BillDate AS 单据日期,
+	b.Type AS 类型, b.BillAMT AS 单据金额, b.ReceiptedAMT AS 已收金额,
+	b.UnReceiptedAMT AS 未收金额, d.Amount AS 本次收款, h.Maker AS 制单人, h.MakeDate AS 制单日期,
+	h.Auditor AS 审核人, h.AuditDate AS 审核日期, h.Remark AS 备注
+FROM ReceiptBillHd h JOIN ReceiptBillDtl d ON d.HdID = h.ID
+	JOIN VReceiptBillDtl b ON b.BillID = d.BillID
+	LEFT JOIN Company c ON c.ID = h.CompanyID LEFT JOIN Supplier s ON s.ID = h.SupplierID;
+
+CREATE VIEW VPaymentBill AS
+SELECT h.ID AS HdID, h.BillNo AS 付款单号, h.BillDate AS 付款日期, h.Type AS 付款类型,
+	h.Status AS 状态, h.CompanyID, COALESCE(c.Code, '') AS 客户代码, COALESCE(c.Name, '') AS 客户名称,
+	c.Type AS 客户类型, h.SupplierID, COALESCE(s.Code, '') AS 供应商代码,
+	COALESCE(s.Name, '') AS 供应商名称, COALESCE(h.Contacts, '') AS 联系人,
+	h.SettleMode AS 结算方式, d.ID, d.BillID, b.BillNo AS 单据编号, b.BillDate AS 单据日期,
+	b.Type AS 类型, b.BillAMT AS 单据金额, b.PaidAMT AS 已付金额, b.UnPaidAMT AS 未付金额,
+	d.Amount AS 本次付款, h.Maker AS 制单人, h.MakeDate AS 制单日期, h.Auditor AS 审核人,
+	h.AuditDate AS 审核日期, h.Remark AS 备注
+FROM PaymentBillHd h JOIN PaymentBillDtl d ON d.HdID = h.ID
+	JOIN VPaymentBillDtl b ON b.BillID = d.BillID
+	LEFT JOIN Company c ON c.ID = h.CompanyID LEFT JOIN Supplier s ON s.ID = h.SupplierID;
+
+-- Views: inventory and stocktaking
+
+CREATE VIEW VInventory AS
+SELECT g.Code AS 货号, g.Name AS 品名, g.PackingMode AS 包装方式, i.Qty AS 箱数, i.PCS AS 装箱数,
+	i.InnerBox AS 内盒, i.Qty * i.PCS AS 总数量, i.Price AS 单价, i.Discount AS 折扣,
+	i.OtherFee AS 额外费用, i.Qty * i.PCS * i.Price * i.Discount + i.OtherFee AS 金额,
+	t.Code AS 货品类型代码, t.Name AS 货品类型名称, g.Unit AS 单位, g.Spec AS 规格,
+	g.OuterSpec AS 外箱规格, g.Volume AS 体积, g.GrossWeight AS 毛重, g.NetWeight AS 净重,
+	i.PostDate AS 登帐日期, i.BillNo AS 单据编号, i.MakeDate AS 制单日期
+FROM Inventory i JOIN Goods g ON g.ID = i.GoodsID JOIN GoodsType t ON t.ID = g.GoodsTypeID
+WHERE g.Category = 0;
+
+CREATE VIEW VInventoryGroupByGoods AS
+SELECT g.Code AS 货号, g.Name AS 品名, g.PackingMode AS 包装方式, SUM(i.Qty) AS 箱数,
+	g.PCS AS 装箱数, g.InnerBox AS 内盒, SUM(i.Qty * i.PCS) AS 总数量, g.Price AS 单价,
+	SUM(i.Qty * i.PCS * i.Price * i.Discount + i.OtherFee) AS 金额, t.Code AS 货品类型代码,
+	t.Name AS 货品类型名称, g.Unit AS 单位, g.Spec AS 规格, g.OuterSpec AS 外箱规格,
+	g.Volume AS 体积, g.GrossWeight AS 毛重, g.NetWeight AS 净重
+FROM Inventory i JOIN Goods g ON g.ID = i.GoodsID JOIN GoodsType t ON t.ID = g.GoodsTypeID
+WHERE g.Category = 0
+GROUP BY g.ID;
+
+CREATE VIEW VMaterialInventory AS
+SELECT g.Code AS 货号, g.Name AS 品名, g.Category AS 货品大类, i.Qty AS 数量, g.NetWeight AS 净重,
+	i.Qty * i.PCS AS 个数, i.Price AS 单价, i.Discount AS 折扣, i.OtherFee AS 额外费用,
+	i.Qty * i.Price * i.Discount + i.OtherFee AS 金额, t.Code AS 货品类型代码,
+	t.Name AS 货品类型名称, g.Unit AS 单位, g.Spec AS 规格, i.PostDate AS 登帐日期,
+	i.BillNo AS 单据编号, i.MakeDate AS 制单日期
+FROM Inventory i JOIN Goods g ON g.ID = i.GoodsID JOIN GoodsType t ON t.ID = g.GoodsTypeID
+WHERE g.Category <> 0;
+
+CREATE VIEW VMaterialInventoryGroupByGoods AS
+SELECT g.Code AS 货号, g.Name AS 品名, g.Category AS 货品大类, SUM(i.Qty) AS 数量,
+	g.NetWeight AS 净重, SUM(i.Qty * i.PCS) AS 个数, g.Price AS 单价,
+	SUM(i.Qty * i.Price * i.Discount + i.OtherFee) AS 金额, t.Code AS 货品类型代码,
+	t.Name AS 货品类型名称, g.Unit AS 单位, g.Spec AS 规格
+FROM Inventory i JOIN Goods g ON g.ID = i.GoodsID JOIN GoodsType t ON t.ID = g.GoodsTypeID
+WHERE g.Category <> 0
+GROUP BY g.ID;
+
+CREATE VIEW VStocktaking AS
+SELECT w.ID AS WarehouseID, g.ID AS GoodsID, w.Name AS 盘点仓库, g.Code AS 货号, g.Name AS 品名,
+	s.Qty AS 盘点数量, g.PCS AS 装箱数, g.InnerBox AS 内盒, g.Price AS 单价, s.Checker AS 盘点人,
+	s.CheckingDate AS 盘点日期
+FROM Stocktaking s JOIN Warehouse w ON w.Code = s.Warehouse JOIN Goods g ON g.Code = s.Goods;
+
+-- 库存数量: the ledger's balance (in less out) for the warehouse and goods counted
+CREATE VIEW VProfitAndLoss AS
+SELECT v.WarehouseID, v.GoodsID, v.盘点仓库 AS 仓库, v.货号, v.品名, v.盘点数量,
+	COALESCE(b.Qty, 0) AS 库存数量, v.盘点数量 - COALESCE(b.Qty, 0) AS 盈亏数量, v.装箱数, v.内盒,
+	v.单价
+FROM VStocktaking v
+	LEFT JOIN (SELECT WarehouseID, GoodsID, SUM(Qty) AS Qty FROM Inventory
+		GROUP BY WarehouseID, GoodsID) b ON b.WarehouseID = v.WarehouseID AND b.GoodsID = v.GoodsID;
+
+-- Views: reports
+
+CREATE VIEW VSalesSummaryByCustomer AS
+SELECT 客户代码, 客户名称, 客户类型, MAX(联系人) AS 联系人, 结算类型, 出库日期 AS 单据日期, 状态,
+	SUM(箱数) AS 箱数, SUM(总数量) AS 总数量, SUM(金额) AS 金额, SUM(已收金额) AS 已收金额,
+	SUM(未收金额) AS 未收金额
+FROM VSalesBillSummary
+GROUP BY 客户代码, 客户名称, 客户类型, 结算类型, 出库日期, 状态;
+
+CREATE VIEW VSalesSummaryByGoods AS
+SELECT v.状态, COALESCE(c.SettleType, '') AS 结算类型, v.出库日期 AS 单据日期, v.货号, v.正唛,
+	v.品名, SUM(v.箱数) AS 箱数, v.装箱数, v.内盒, SUM(v.总数量) AS 总数量, SUM(v.金额) AS 金额,
+	v.包装方式, v.货品类型代码, v.货品类型名称, v.单位, v.规格, v.外箱规格, v.体积, v.毛重, v.净重
+FROM VStockOutBill v JOIN StockOutBillHd h ON h.ID = v.HdID
+	LEFT JOIN Company c ON c.ID = h.CompanyID
+GROUP BY v.货号, v.状态, c.SettleType, v.出库日期;
+
+CREATE VIEW VGoodsSalesSummaryByCustomer AS
+SELECT v.客户代码, v.客户名称, v.客户类型, MAX(v.联系人) AS 联系人,
+	COALESCE(c.SettleType, '') AS 结算类型, v.出库日期 AS 单据日期, v.状态, v.货号, v.正唛, v.品名,
+	SUM(v.箱数) AS 箱数, v.装箱数, v.内盒, SUM(v.总数量) AS 总数量, v.单位, SUM(v.金额) AS 金额,
+	v.包装方式, v.货品类型代码, v.货品类型名称, v.规格, v.外箱规格, v.体积, v.毛重, v.净重
+FROM VStockOutBill v JOIN StockOutBillHd h ON h.ID = v.HdID
+	LEFT JOIN Company c ON c.ID = h.CompanyID
+GROUP BY v.客户代码, v.货号, v.状态, c.SettleType, v.出库日期;
+
+-- receipt lines × the stock-out lines of the bill they settle
+CREATE VIEW VStatementOfAccountToCustomer AS
+SELECT h.BillNo AS 收款单号, h.BillDate AS 收款日期, h.Status AS 状态,
+	COALESCE(c.Code, '') AS 客户代码, COALESCE(c.Name, '') AS 客户名称, c.Type AS 客户类型,
+	COALESCE(c.SettleType, '') AS 结算类型, v.出库日期, v.货号, v.正唛, v.品名, v.箱数, v.装箱数,
+	v.内盒, v.总数量, v.包装方式, v.货品类型代码, v.货品类型名称, v.单位, v.单价, v.折扣, v.额外费用,
+	v.金额, v.规格, v.外箱规格, v.体积, v.毛重, v.净重
+FROM ReceiptBillHd h JOIN ReceiptBillDtl d ON d.HdID = h.ID
+	JOIN VStockOutBill v ON v.HdID = d.BillID LEFT JOIN Company c ON c.ID = h.CompanyID;
+
+-- payment lines × the stock-in lines, goods and materials, of the bill they settle
+CREATE VIEW VStatementOfAccountToSupplier AS
+SELECT h.BillNo AS 付款单号, h.BillDate AS 付款日期, h.Status AS 状态,
+	COALESCE(s.Code, '') AS 供应商代码, COALESCE(s.Name, '') AS 供应商名称,
+	COALESCE(s.SettleType, '') AS 结算类型, v.入库日期 AS 结算日期, v.货号, v.品名, v.数量, v.单位,
+	v.单价, v.折扣, v.额外费用, v.规格, v.货品类型代码, v.货品类型名称
+FROM PaymentBillHd h JOIN PaymentBillDtl d ON d.HdID = h.ID
+	JOIN (SELECT HdID, 入库日期, 货号, 品名, 总数量 AS 数量, 单位, 单价, 折扣, 额外费用, 规格,
+			货品类型代码, 货品类型名称 FROM VStockInBill
+		UNION ALL SELECT HdID, 入库日期, 货号, 品名, 数量, 单位, 单价, 折扣, 额外费用, 规格,
+			货品类型代码, 货品类型名称 FROM VMaterialStockInBill) v ON v.HdID = d.BillID
+	LEFT JOIN Supplier s ON s.ID = h.SupplierID;
