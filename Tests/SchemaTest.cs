@@ -28,15 +28,20 @@ namespace Tests
             File.Delete(path);
         }
 
-        /// <summary>Runs SQL whose values are @p0, @p1, ...</summary>
+        /// <summary>The values of SQL's @p0, @p1, ...</summary>
+        static DataParameter[] Parameters(object[] values)
+        {
+            return values.Select((v, i) => new DataParameter("p" + i, v)).ToArray();
+        }
+
         protected void Sql(string sql, params object[] values)
         {
-            Db.Execute(sql, values.Select((v, i) => new DataParameter("p" + i, v)).ToArray());
+            Db.Execute(sql, Parameters(values));
         }
 
         protected T[] Query<T>(string sql, params object[] values)
         {
-            return Db.Query<T>(sql, values.Select((v, i) => new DataParameter("p" + i, v)).ToArray()).ToArray();
+            return Db.Query<T>(sql, Parameters(values)).ToArray();
         }
 
         protected Guid GoodsType(string code, string name)
