@@ -34,6 +34,8 @@ namespace Tests
 
             VProductionOrder production = Db.GetTable<VProductionOrder>().Single();
             Assert.Equal(new object[] { saleLine, "DD001", "客户C01", "G001", "仓库W01", 120m }, new object[] { production.ID, production.订货单号, production.客户名称, production.货号, production.仓库, production.总数量 });
+            Assert.Null(production.审核人);
+            Assert.Null(production.审核日期);
             Assert.Null(Db.GetTable<VProductionOrder>().Find(purchaseLine));
             Assert.Equal(purchaseLine, Db.GetTable<VFSMOrder>().Find(purchaseLine).ID);
             Assert.Equal("供应商S01", Db.GetTable<VFSMOrder>().Find(purchaseLine).供应商);
@@ -93,7 +95,9 @@ namespace Tests
             Assert.Equal(new[] { 120m, 273m }, new[] { goods.总数量, goods.金额 });
             Assert.Equal("", goods.客户名称);
             VMaterialStockOutBill material = Db.GetTable<VMaterialStockOutBill>().Single();
-            Assert.Equal(new[] { 4m, 6m }, new[] { material.数量, material.金额 });
+            Assert.Equal(new decimal?[] { 4m, 6m }, new[] { material.数量, material.金额 });
+            Assert.Null(material.审核人);
+            Assert.Null(material.审核日期);
         }
 
         [Fact]

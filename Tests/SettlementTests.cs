@@ -153,7 +153,7 @@ namespace Tests
             Assert.Equal(new[] { 420m, 120m }, goods.Select(s => s.金额));
 
             var byCustomer = Db.GetTable<VGoodsSalesSummaryByCustomer>().OrderBy(s => s.客户代码).ThenBy(s => s.货号).ToArray();
-            Assert.Equal(new[] { "C01 G001 11", "C01 G002 2", "C02 G001 3" }, byCustomer.Select(s => s.客户代码 + " " + s.货号 + " " + s.箱数.ToString("0")));
+            Assert.Equal(new[] { "C01 G001 11", "C01 G002 2", "C02 G001 3" }, byCustomer.Select(s => s.客户代码 + " " + s.货号 + " " + s.箱数.Value.ToString("0")));
         }
 
         [Fact]
@@ -174,7 +174,7 @@ namespace Tests
                 Db.GetTable<VStatementOfAccountToCustomer>().OrderBy(s => s.货号).AsEnumerable().Select(s => s.收款单号 + " " + s.客户名称 + " " + s.结算类型 + " " + s.货号 + " " + s.总数量.ToString("0")));
             Assert.NotNull(Db.GetTable<VStatementOfAccountToSupplier>().Find());
             Assert.Equal(new[] { "FK001 供应商S01 现结 G001 24", "FK001 供应商S01 现结 M001 4" },
-                Db.GetTable<VStatementOfAccountToSupplier>().OrderBy(s => s.货号).AsEnumerable().Select(s => s.付款单号 + " " + s.供应商名称 + " " + s.结算类型 + " " + s.货号 + " " + s.数量.ToString("0")));
+                Db.GetTable<VStatementOfAccountToSupplier>().OrderBy(s => s.货号).AsEnumerable().Select(s => s.付款单号 + " " + s.供应商名称 + " " + s.结算类型 + " " + s.货号 + " " + s.数量.Value.ToString("0")));
 
             Db.Insert(new StatementOfAccountToCustomerReport { 收款单号 = "SK001", 货号 = "G001", 金额 = 300m });
             Db.Insert(new StatementOfAccountToSupplierReport { 付款单号 = "FK001", 货号 = "M001", 数量 = 4m });

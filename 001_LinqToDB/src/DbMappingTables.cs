@@ -75,7 +75,7 @@ namespace LinqToDB
 		[Column, NotNull    ] public string 规格 { get; set; } // nvarchar(200)
 		[Column, NotNull    ] public Guid 制单人 { get; set; } // uniqueidentifier
 		[Column, NotNull    ] public DateTime 制单日期 { get; set; } // datetime
-		[Nullable, Column   ] public Guid 审核人 { get; set; } // uniqueidentifier
-		[Column, Nullable   ] public DateTime 审核日期 { get; set; } // datetime
+		[Nullable, Column   ] public Guid? 审核人 { get; set; } // uniqueidentifier
+		[Column, Nullable   ] public DateTime? 审核日期 { get; set; } // datetime
 	}
 }

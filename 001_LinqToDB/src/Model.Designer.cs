@@ -340,10 +340,10 @@ namespace LinqToDB
 			}
 		}
 
-		private System.Guid _auditor;
+		private System.Nullable<System.Guid> _auditor;
 		
 		[Column, Nullable]
-		public System.Guid 审核人
+		public System.Nullable<System.Guid> 审核人
 		{
 			get
 			{
@@ -355,10 +355,10 @@ namespace LinqToDB
 			}
 		}
 
-		private System.DateTime _auditDate;
+		private System.Nullable<System.DateTime> _auditDate;
 		
 		[Column, Nullable]
-		public System.DateTime 审核日期
+		public System.Nullable<System.DateTime> 审核日期
 		{
 			get
 			{

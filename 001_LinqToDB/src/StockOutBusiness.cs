@@ -410,19 +410,15 @@ namespace LinqToDB
 			set;
 		}
 
-		/// <summary>
-		/// Mapped as Nullable, but the property type is a plain Guid, so it has no way to hold a
-		/// missing value.
-		/// </summary>
 		[Column, Nullable] 
-		public Guid 审核人
+		public Guid? 审核人
 		{
 			get;
 			set;
 		}
 
 		[Column, Nullable] 
-		public DateTime 审核日期
+		public DateTime? 审核日期
 		{
 			get;
 			set;
@@ -567,14 +563,14 @@ namespace LinqToDB
 		}
 
 		[Column, Nullable] 
-		public Guid 审核人
+		public Guid? 审核人
 		{
 			get;
 			set;
 		}
 
 		[Column, Nullable] 
-		public DateTime 审核日期
+		public DateTime? 审核日期
 		{
 			get;
 			set;

@@ -15,9 +15,9 @@ namespace LinqToDB
 		[Column, NotNull] public string    客户代码   { get; set; }
 		[Column, NotNull] public string    客户名称   { get; set; }
 		/// <summary>
-		/// Nullable in the view but typed as a plain long, unlike the int in the per-customer view.
+		/// Nullable in the view, so a long? here, unlike the int in the per-customer view.
 		/// </summary>
-		[Column, Nullable] public long     客户类型   { get; set; }
+		[Column, Nullable] public long?    客户类型   { get; set; }
 		/// <summary>
 		/// NotNull here, while the per-customer view marks 联系人 Nullable.
 		/// </summary>
@@ -29,14 +29,14 @@ namespace LinqToDB
 		[Column, NotNull] public string    正唛     { get; set; }
 		[Column, NotNull] public string    品名     { get; set; }
 		/// <summary>
-		/// 箱数, 总数量 and 金额 are Nullable in the view but mapped to plain decimals.
+		/// 箱数, 总数量 and 金额 are Nullable in the view, so a missing total reads back as null.
 		/// </summary>
-		[Column, Nullable] public decimal  箱数     { get; set; }
+		[Column, Nullable] public decimal? 箱数     { get; set; }
 		[Column, NotNull] public long      装箱数    { get; set; }
 		[Column, NotNull] public long      内盒     { get; set; }
-		[Column, Nullable] public decimal  总数量    { get; set; }
+		[Column, Nullable] public decimal? 总数量    { get; set; }
 		[Column, NotNull] public string    单位     { get; set; }
-		[Column, Nullable] public decimal  金额     { get; set; }
+		[Column, Nullable] public decimal? 金额     { get; set; }
 		[Column, NotNull] public string    包装方式   { get; set; }
 		[Column, NotNull] public string    货品类型代码 { get; set; }
 		[Column, NotNull] public string    货品类型名称 { get; set; }

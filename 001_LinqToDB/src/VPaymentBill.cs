@@ -18,7 +18,7 @@ namespace LinqToDB
 	{
 		/// <summary>
 		/// Nothing here initialises the backing fields, so until set they hold the language
-		/// defaults: Guid.Empty, DateTime.MinValue, 0, 0m and null strings.
+		/// defaults: Guid.Empty, DateTime.MinValue, 0, 0m, and null for strings and nullable fields.
 		/// </summary>
 		private System.Guid _HdID;
 
@@ -30,15 +30,15 @@ namespace LinqToDB
 
 		private long _状态;
 
-		private System.Guid _CompanyID;
+		private System.Nullable<System.Guid> _CompanyID;
 
 		private string _客户代码;
 
 		private string _客户名称;
 
-		private long _客户类型;
+		private System.Nullable<long> _客户类型;
 
-		private System.Guid _SupplierID;
+		private System.Nullable<System.Guid> _SupplierID;
 
 		private string _供应商代码;
 
@@ -70,9 +70,9 @@ namespace LinqToDB
 
 		private System.DateTime _制单日期;
 
-		private System.Guid _审核人;
+		private System.Nullable<System.Guid> _审核人;
 
-		private System.DateTime _审核日期;
+		private System.Nullable<System.DateTime> _审核日期;
 
 		private string _备注;
 
@@ -179,7 +179,7 @@ namespace LinqToDB
 
 		[global::LinqToDB.Mapping.ColumnAttribute]
 		[global::LinqToDB.Mapping.Nullable]
-		public System.Guid CompanyID
+		public System.Nullable<System.Guid> CompanyID
 		{
 			get
 			{
@@ -230,7 +230,7 @@ namespace LinqToDB
 
 		[global::LinqToDB.Mapping.ColumnAttribute]
 		[global::LinqToDB.Mapping.Nullable]
-		public long 客户类型
+		public System.Nullable<long> 客户类型
 		{
 			get
 			{
@@ -247,7 +247,7 @@ namespace LinqToDB
 
 		[global::LinqToDB.Mapping.ColumnAttribute]
 		[global::LinqToDB.Mapping.Nullable]
-		public System.Guid SupplierID
+		public System.Nullable<System.Guid> SupplierID
 		{
 			get
 			{
@@ -525,13 +525,9 @@ namespace LinqToDB
 			}
 		}
 
-		/// <summary>
-		/// The property type is non-nullable Guid, so it always holds a value, Guid.Empty by
-		/// default, whatever the mapping attribute says.
-		/// </summary>
 		[global::LinqToDB.Mapping.ColumnAttribute]
 		[global::LinqToDB.Mapping.Nullable]
-		public System.Guid 审核人
+		public System.Nullable<System.Guid> 审核人
 		{
 			get
 			{
@@ -546,12 +542,9 @@ namespace LinqToDB
 			}
 		}
 
-		/// <summary>
-		/// Likewise non-nullable, so it always holds a DateTime, DateTime.MinValue by default.
-		/// </summary>
 		[global::LinqToDB.Mapping.ColumnAttribute]
 		[global::LinqToDB.Mapping.Nullable]
-		public System.DateTime 审核日期
+		public System.Nullable<System.DateTime> 审核日期
 		{
 			get
 			{

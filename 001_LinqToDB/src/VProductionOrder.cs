@@ -86,9 +86,9 @@ namespace LinqToDB
         
         private System.DateTime _制单日期;
         
-        private System.Guid _审核人;
+        private System.Nullable<System.Guid> _审核人;
         
-        private System.DateTime _审核日期;
+        private System.Nullable<System.DateTime> _审核日期;
         
         private string _备注;
         
@@ -740,7 +740,7 @@ namespace LinqToDB
         
         [Column()]
         [Nullable()]
-        public System.Guid 审核人
+        public System.Nullable<System.Guid> 审核人
         {
             get
             {
@@ -757,7 +757,7 @@ namespace LinqToDB
         
         [Column()]
         [Nullable()]
-        public System.DateTime 审核日期
+        public System.Nullable<System.DateTime> 审核日期
         {
             get
             {

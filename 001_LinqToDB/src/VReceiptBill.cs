@@ -11,8 +11,8 @@ namespace LinqToDB
     public class VReceiptBill
     {
         /// <summary>
-        /// All Guid, long, DateTime and decimal fields here are non-nullable value types, so a row
-        /// missing a value still reads back as the type's default.
+        /// The Guid, long, DateTime and decimal fields here, but for the audit pair, are non-nullable
+        /// value types, so a row missing a value still reads back as the type's default.
         /// </summary>
         private System.Guid _HdID;
         private string _收款单号;
@@ -39,8 +39,8 @@ namespace LinqToDB
         private decimal _本次收款;
         private System.Guid _制单人;
         private System.DateTime _制单日期;
-        private System.Guid _审核人;
-        private System.DateTime _审核日期;
+        private System.Nullable<System.Guid> _审核人;
+        private System.Nullable<System.DateTime> _审核日期;
         private string _备注;
 
         [LinqToDB.Mapping.NotNullAttribute]
@@ -416,13 +416,9 @@ namespace LinqToDB
             }
         }
 
-        /// <summary>
-        /// Nullable in the mapping but typed as Guid, so a row with no value here reads back as
-        /// Guid.Empty.
-        /// </summary>
         [LinqToDB.Mapping.NullableAttribute]
         [LinqToDB.Mapping.ColumnAttribute()]
-        public System.Guid 审核人
+        public System.Nullable<System.Guid> 审核人
         {
             get
             {
@@ -434,13 +430,9 @@ namespace LinqToDB
             }
         }
 
-        /// <summary>
-        /// Nullable in the mapping but typed as DateTime, so a NULL here reads back as
-        /// DateTime.MinValue.
-        /// </summary>
         [LinqToDB.Mapping.NullableAttribute]
         [LinqToDB.Mapping.ColumnAttribute()]
-        public System.DateTime 审核日期
+        public System.Nullable<System.DateTime> 审核日期
         {
             get
             {

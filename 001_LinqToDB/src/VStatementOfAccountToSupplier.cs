@@ -103,10 +103,10 @@ namespace LinqToDB
 				this._结算类型 = value;
 			}
 		}
-		private System.DateTime _结算日期;
+		private System.Nullable<System.DateTime> _结算日期;
 
 		[Column(CanBeNull=true)]
-		public System.DateTime 结算日期
+		public System.Nullable<System.DateTime> 结算日期
 		{
 			get
 			{
@@ -145,10 +145,10 @@ namespace LinqToDB
 				this._品名 = value;
 			}
 		}
-		private decimal _数量;
+		private System.Nullable<decimal> _数量;
 
 		[Column(CanBeNull=true)]
-		public decimal 数量
+		public System.Nullable<decimal> 数量
 		{
 			get
 			{
