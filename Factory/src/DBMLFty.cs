@@ -17,8 +17,7 @@ namespace Factory
         {
             get
             {
-                DCC dcc = new DCC(ConfigInfo.SqlConStr);
-                return dcc;
+                return new DCC(ConfigInfo.SqlConStr);
             }
         }
     }
